@@ -591,7 +591,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // btnExcel 
             // 
             this.btnExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnExcel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnExcel.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnExcel.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.btnExcel.Location = new System.Drawing.Point(240, 376);
             this.btnExcel.Name = "btnExcel";
@@ -612,7 +612,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // btnWord 
             // 
             this.btnWord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnWord.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnWord.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnWord.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.btnWord.Location = new System.Drawing.Point(316, 376);
             this.btnWord.Name = "btnWord";

@@ -67,8 +67,17 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 
             using (FrmProductSalesStatistics dialog = new FrmProductSalesStatistics())
             {
-                dialog.Shown += delegate { Find<Button>(dialog, "btnExit").PerformClick(); };
+                DialogResult afterExports = DialogResult.Abort;
+                dialog.Shown += delegate
+                {
+                    // Excel and Word keep the dialog open: only 退出 closes it.
+                    Find<Button>(dialog, "btnExcel").PerformClick();
+                    Find<Button>(dialog, "btnWord").PerformClick();
+                    afterExports = dialog.DialogResult;
+                    Find<Button>(dialog, "btnExit").PerformClick();
+                };
                 Assert.Equal(DialogResult.Cancel, dialog.ShowDialog());
+                Assert.Equal(DialogResult.None, afterExports);
             }
         }
     }
