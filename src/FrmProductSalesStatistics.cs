@@ -147,9 +147,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             // ikPanel1 
             // 
-            this.ikPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-                        | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.ikPanel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom
+                        | System.Windows.Forms.AnchorStyles.Left
+                        | System.Windows.Forms.AnchorStyles.Right;
             this.ikPanel1.BackColor = System.Drawing.Color.AliceBlue;
             this.ikPanel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.ikPanel1.Controls.Add(this.ikGroupBox2);
@@ -284,7 +284,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             this.tbProductNoTo.BackColor = System.Drawing.SystemColors.Control;
             this.tbProductNoTo.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+                System.Drawing.GraphicsUnit.Point, 134);
             this.tbProductNoTo.Location = new System.Drawing.Point(336, 132);
             this.tbProductNoTo.Name = "tbProductNoTo";
             this.tbProductNoTo.ReadOnly = false;
@@ -305,7 +305,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             this.tbProductNoFrom.BackColor = System.Drawing.SystemColors.Control;
             this.tbProductNoFrom.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+                System.Drawing.GraphicsUnit.Point, 134);
             this.tbProductNoFrom.Location = new System.Drawing.Point(100, 132);
             this.tbProductNoFrom.Name = "tbProductNoFrom";
             this.tbProductNoFrom.ReadOnly = false;
@@ -367,7 +367,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             this.tbCustomerNoTo.BackColor = System.Drawing.SystemColors.Control;
             this.tbCustomerNoTo.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+                System.Drawing.GraphicsUnit.Point, 134);
             this.tbCustomerNoTo.Location = new System.Drawing.Point(336, 48);
             this.tbCustomerNoTo.Name = "tbCustomerNoTo";
             this.tbCustomerNoTo.ReadOnly = false;
@@ -388,7 +388,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             this.tbCustomerNoFrom.BackColor = System.Drawing.SystemColors.Control;
             this.tbCustomerNoFrom.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+                System.Drawing.GraphicsUnit.Point, 134);
             this.tbCustomerNoFrom.Location = new System.Drawing.Point(100, 48);
             this.tbCustomerNoFrom.Name = "tbCustomerNoFrom";
             this.tbCustomerNoFrom.ReadOnly = false;
@@ -554,21 +554,20 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikGradualLabel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.ikGradualLabel1.EndColor = System.Drawing.Color.Empty;
             this.ikGradualLabel1.Font = new System.Drawing.Font("PMingLiU", 12F,
-                ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))),
-                System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+                System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline,
+                System.Drawing.GraphicsUnit.Point, 0);
             this.ikGradualLabel1.ForeColor = System.Drawing.Color.White;
             this.ikGradualLabel1.Location = new System.Drawing.Point(0, 0);
             this.ikGradualLabel1.Name = "ikGradualLabel1";
             this.ikGradualLabel1.Size = new System.Drawing.Size(590, 28);
-            this.ikGradualLabel1.StartColor = System.Drawing.Color.FromArgb(((System.Byte)(10)), ((System.Byte)(108)),
-                ((System.Byte)(206)));
+            this.ikGradualLabel1.StartColor = System.Drawing.Color.FromArgb(10, 108, 206);
             this.ikGradualLabel1.TabIndex = 0;
             this.ikGradualLabel1.Text = "产品销售统计表";
             this.ikGradualLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // btnExit 
             // 
-            this.btnExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnExit.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.btnExit.Location = new System.Drawing.Point(468, 376);
@@ -580,7 +579,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             // btnPrint 
             // 
-            this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnPrint.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnPrint.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.btnPrint.Location = new System.Drawing.Point(392, 376);
             this.btnPrint.Name = "btnPrint";
@@ -590,7 +589,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             // btnExcel 
             // 
-            this.btnExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnExcel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnExcel.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnExcel.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.btnExcel.Location = new System.Drawing.Point(240, 376);
@@ -601,7 +600,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             // btnView 
             // 
-            this.btnView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnView.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnView.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.btnView.Location = new System.Drawing.Point(164, 376);
             this.btnView.Name = "btnView";
@@ -611,7 +610,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             // btnWord 
             // 
-            this.btnWord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnWord.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnWord.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnWord.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.btnWord.Location = new System.Drawing.Point(316, 376);
@@ -632,7 +631,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.Controls.Add(this.btnView);
             this.Controls.Add(this.ikPanel1);
             this.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+                System.Drawing.GraphicsUnit.Point, 0);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "FrmProductSalesStatistics";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
